@@ -63,7 +63,7 @@ namespace ControlLib
 
             this.calendarControl_SDATE.DoubleClick += (sender, e) =>
             {
-                if (this.calendarControl_SDATE.GetHitInfo(Control.MousePosition).IsInCell)
+                if (this.calendarControl_SDATE.GetHitInfo(this.calendarControl_SDATE.PointToClient(Control.MousePosition)).IsInCell)
                 {
                     this.saveProc();
                 }
@@ -71,7 +71,7 @@ namespace ControlLib
 
             this.calendarControl_FDATE.DoubleClick += (sender, e) =>
             {
-                if (this.calendarControl_FDATE.GetHitInfo(Control.MousePosition).IsInCell)
+                if (this.calendarControl_FDATE.GetHitInfo(this.calendarControl_FDATE.PointToClient(Control.MousePosition)).IsInCell)
                 {
                     this.saveProc();
                 }

@@ -585,7 +585,7 @@ namespace ControlLib.Controls
             get 
             { 
                 if (m_Editor is LookUpHJEdit)
-                    return (m_Editor as LookUpHJEdit).Properties.Appearance.HAlignment;
+                    return (m_Editor as LookUpHJEdit).Properties.Appearance.TextOptions.HAlignment;
 
                 return HorzAlignment.Default; 
             }
