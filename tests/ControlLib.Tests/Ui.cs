@@ -21,7 +21,11 @@ namespace ControlLib.Tests
 				if (form == null)
 					return;
 				timer.Dispose();
-				act(form);
+				// A form of another thread (ExcelLoadForm's sheet choice) is acted on in its own thread.
+				if (form.InvokeRequired)
+					form.BeginInvoke(act, form);
+				else
+					act(form);
 			};
 			timer.Start();
 		}
