@@ -88,9 +88,9 @@ namespace PublicLib
 			lookup.Properties.ShowFooter = showFooter;
 			lookup.Properties.ReadOnly = readOnly;
 			lookup.Properties.TextEditStyle = textEditable ? TextEditStyles.Standard : TextEditStyles.DisableTextEditor;
-			lookup.Properties.DataSource = getCommonCode(cateCd, grpCd);
 			lookup.Properties.ValueMember = valueMember;
 			lookup.Properties.DisplayMember = displayMember;
+			lookup.Properties.DataSource = getCommonCode(cateCd, grpCd);
 		}
 
 		/// <summary>
