@@ -227,7 +227,7 @@ namespace ControlLib.Controls
         public string HJ_Locale { get; set; }
 
         [Category("JALROREX 속성"), Browsable(true),
-         DefaultValue(HorzAlignment.Default),
+         DefaultValue(HorzAlignment.Far),
          Description("제목 가로 정렬"),
          DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Visible),
          DisplayName("제목 가로 정렬")]
@@ -242,7 +242,7 @@ namespace ControlLib.Controls
         }
 
         [Category("JALROREX 속성"), Browsable(true),
-         DefaultValue(0),
+         DefaultValue(typeof(Padding), "0, 0, 3, 0"),
          Description("제목 패딩"),
          DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Visible),
          DisplayName("제목 패딩")]
@@ -554,7 +554,7 @@ namespace ControlLib.Controls
         }
 
         [Category("JALROREX 속성"), Browsable(true),
-        DefaultValue(""),
+        DefaultValue(false),
         Description("콤보 공통코드 사용"),
         DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Visible),
         DisplayName("콤보 공통코드 사용")]
@@ -608,7 +608,7 @@ namespace ControlLib.Controls
         }
 
         [Category("JALROREX 속성"), Browsable(true),
-        DefaultValue(HorzAlignment.Default),
+        DefaultValue(false),
         Description("콤보 헤더 보이기"),
         DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Visible),
         DisplayName("콤보 헤더 보이기")]
@@ -628,7 +628,7 @@ namespace ControlLib.Controls
         }
 
         [Category("JALROREX 속성"), Browsable(true),
-        DefaultValue(HorzAlignment.Default),
+        DefaultValue(false),
         Description("콤보 하단 보이기"),
         DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Visible),
         DisplayName("콤보 하단 보이기")]
