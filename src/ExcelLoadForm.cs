@@ -102,17 +102,19 @@ namespace ControlLib
             // 엑셀불러오기 버튼 클릭
             simpleButton_Open.Click += (sender, e) =>
             {
-                System.Windows.Forms.OpenFileDialog dialog = new System.Windows.Forms.OpenFileDialog();
-                dialog.Title = "엑셀 파일 불러오기";
-                dialog.Filter = "엑셀 파일(*.xls,*.xlsx)|*.xls;*.xlsx";
-
-                // 창이 확인버튼을 누르며 종료되었다면
-                if (dialog.ShowDialog() == DialogResult.OK)
+                using (System.Windows.Forms.OpenFileDialog dialog = new System.Windows.Forms.OpenFileDialog())
                 {
-                    // 파일명을 덮어씀.
-                    m_Filename = dialog.FileName;
-                    this.Cursor = Cursors.WaitCursor;
-                    readExcel();
+                    dialog.Title = "엑셀 파일 불러오기";
+                    dialog.Filter = "엑셀 파일(*.xls,*.xlsx)|*.xls;*.xlsx";
+
+                    // 창이 확인버튼을 누르며 종료되었다면
+                    if (dialog.ShowDialog() == DialogResult.OK)
+                    {
+                        // 파일명을 덮어씀.
+                        m_Filename = dialog.FileName;
+                        this.Cursor = Cursors.WaitCursor;
+                        readExcel();
+                    }
                 }
             };
 
@@ -191,19 +193,21 @@ namespace ControlLib
                     if (dt.Rows.Count > 1)
                     { 
                         // 시트 선택 폼 준비
-                        ExcelSheetForm form = new ExcelSheetForm();
-                        form.InitProc(dt);
-                        // 확인을 누르지 않았다면
-                        if (form.ShowDialog() != DialogResult.Yes)
+                        using (ExcelSheetForm form = new ExcelSheetForm())
                         {
-                            // 취소
-                            m_CANCEL_YN = true;
-                            m_RUN_YN = false;
-                            conn.Close();
-                            hideCursor();
-                            return;
+                            form.InitProc(dt);
+                            // 확인을 누르지 않았다면
+                            if (form.ShowDialog() != DialogResult.Yes)
+                            {
+                                // 취소
+                                m_CANCEL_YN = true;
+                                m_RUN_YN = false;
+                                conn.Close();
+                                hideCursor();
+                                return;
+                            }
+                            sheetName = form.m_Sheet;
                         }
-                        sheetName = form.m_Sheet;
                     }
                    
                     // 쿼리문

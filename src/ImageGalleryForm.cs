@@ -227,24 +227,28 @@ namespace ControlLib
 					}
 				}
 
-				OpenFileDialog openFileDialog1 = new OpenFileDialog();
-				openFileDialog1.Title = "엑셀 파일 불러오기";
-				openFileDialog1.Filter = "엑셀 파일(*.xls,*.xlsx)|*.xls;*.xlsx";
-
-				if (openFileDialog1.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+				using (OpenFileDialog openFileDialog1 = new OpenFileDialog())
 				{
-					return RC;
-				}
+					openFileDialog1.Title = "엑셀 파일 불러오기";
+					openFileDialog1.Filter = "엑셀 파일(*.xls,*.xlsx)|*.xls;*.xlsx";
 
-				ExcelLoadForm frm = new ExcelLoadForm(caller, openFileDialog1.FileName, headYN);
-				frm.Text = title;
-				if (dv != null)
-				{
-					// Hands the code-table rows to the load form through setCaption.
-					frm.setCaption(dv);
-				}
+					if (openFileDialog1.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+					{
+						return RC;
+					}
 
-				frm.ShowDialog();
+					using (ExcelLoadForm frm = new ExcelLoadForm(caller, openFileDialog1.FileName, headYN))
+					{
+						frm.Text = title;
+						if (dv != null)
+						{
+							// Hands the code-table rows to the load form through setCaption.
+							frm.setCaption(dv);
+						}
+
+						frm.ShowDialog();
+					}
+				}
 			}
 			catch (Exception ex)
 			{
@@ -263,19 +267,23 @@ namespace ControlLib
 
 			try
 			{
-				OpenFileDialog openFileDialog1 = new OpenFileDialog();
-				openFileDialog1.Title = "엑셀 파일 불러오기";
-				openFileDialog1.Filter = "엑셀 파일(*.xls,*.xlsx)|*.xls;*.xlsx";
-
-				if (openFileDialog1.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+				using (OpenFileDialog openFileDialog1 = new OpenFileDialog())
 				{
-					return RC;
+					openFileDialog1.Title = "엑셀 파일 불러오기";
+					openFileDialog1.Filter = "엑셀 파일(*.xls,*.xlsx)|*.xls;*.xlsx";
+
+					if (openFileDialog1.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+					{
+						return RC;
+					}
+
+					using (ExcelLoadForm frm = new ExcelLoadForm(caller, openFileDialog1.FileName, headYN))
+					{
+						frm.Text = title;
+
+						frm.ShowDialog();
+					}
 				}
-
-				ExcelLoadForm frm = new ExcelLoadForm(caller, openFileDialog1.FileName, headYN);
-				frm.Text = title;
-
-				frm.ShowDialog();
 			}
 			catch (Exception ex)
 			{

@@ -63,11 +63,13 @@ namespace ControlLib
         public static String getGalleryImage()
         {
             // 갤러리 폼 준비
-            ImageGalleryForm form = new ImageGalleryForm(true);
-            // 폼 보여주고 예/아니오
-            if (form.ShowDialog() == DialogResult.Yes)
+            using (ImageGalleryForm form = new ImageGalleryForm(true))
             {
-                return form.p_Path;
+                // 폼 보여주고 예/아니오
+                if (form.ShowDialog() == DialogResult.Yes)
+                {
+                    return form.p_Path;
+                }
             }
 
             // 그렇지 않다면

@@ -47,23 +47,25 @@ namespace ControlLib
         private void setDate(bool autoSearchYN, System.Windows.Forms.Form caller)
         {
             // 조회일자 설정 폼 생성
-            PeriodSearchForm form = new PeriodSearchForm(m_SDATE.DateTime, m_FDATE.DateTime);
-            // 폼 보여주고 예
-            if (form.ShowDialog() == System.Windows.Forms.DialogResult.Yes)
+            using (PeriodSearchForm form = new PeriodSearchForm(m_SDATE.DateTime, m_FDATE.DateTime))
             {
-                m_SDATE.DateTime = form.calendarControl_SDATE.DateTime;
-                m_FDATE.DateTime = form.calendarControl_FDATE.DateTime;
-
-                // 자동조회여부가 참이고 폼이 있다면
-                if (autoSearchYN && caller != null)
+                // 폼 보여주고 예
+                if (form.ShowDialog() == System.Windows.Forms.DialogResult.Yes)
                 {
-                    Type t = caller.GetType();
-                    if (t != null)
+                    m_SDATE.DateTime = form.calendarControl_SDATE.DateTime;
+                    m_FDATE.DateTime = form.calendarControl_FDATE.DateTime;
+
+                    // 자동조회여부가 참이고 폼이 있다면
+                    if (autoSearchYN && caller != null)
                     {
-                        System.Reflection.MethodInfo method = t.GetMethod("searchProc");
-                        if (method != null)
+                        Type t = caller.GetType();
+                        if (t != null)
                         {
-                            method.Invoke(caller, null);
+                            System.Reflection.MethodInfo method = t.GetMethod("searchProc");
+                            if (method != null)
+                            {
+                                method.Invoke(caller, null);
+                            }
                         }
                     }
                 }
