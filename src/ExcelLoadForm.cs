@@ -102,6 +102,11 @@ namespace ControlLib
             // 엑셀불러오기 버튼 클릭
             simpleButton_Open.Click += (sender, e) =>
             {
+                if (m_RUN_YN)
+                {
+                    MessageBox.Show("엑셀을 읽고 있습니다.\n\n잠시만 기다려주십시오.");
+                    return;
+                }
                 using (System.Windows.Forms.OpenFileDialog dialog = new System.Windows.Forms.OpenFileDialog())
                 {
                     dialog.Title = "엑셀 파일 불러오기";
