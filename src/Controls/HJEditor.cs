@@ -116,13 +116,13 @@ namespace ControlLib.Controls
                 if (HJ_ControlType == HJControlType.콤보)
                 {
                     m_Editor = new LookUpHJEdit();
-                    (m_Editor as LookUpHJEdit).Parent = this.panelControl_Editor;
+                    m_Editor.Parent = this.panelControl_Editor;
                     
-                    (m_Editor as LookUpHJEdit).Properties.AutoHeight = false;
+                    m_Editor.Properties.AutoHeight = false;
                     (m_Editor as LookUpHJEdit).Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
                     (m_Editor as LookUpHJEdit).Properties.NullText = "";
 
-                    (m_Editor as LookUpHJEdit).Dock = DockStyle.Fill;
+                    m_Editor.Dock = DockStyle.Fill;
 
                 }
                 else if (HJ_ControlType == HJControlType.날짜)
@@ -163,21 +163,21 @@ namespace ControlLib.Controls
                 else if (HJ_ControlType == HJControlType.체크)
                 {
                     m_Editor = new CheckEdit();
-                    (m_Editor as CheckEdit).Parent = this.panelControl_Editor;
+                    m_Editor.Parent = this.panelControl_Editor;
 
-                    (m_Editor as CheckEdit).Properties.AutoHeight = false;
-                    (m_Editor as CheckEdit).Dock = DockStyle.Fill;
-                    (m_Editor as CheckEdit).Text = "";
+                    m_Editor.Properties.AutoHeight = false;
+                    m_Editor.Dock = DockStyle.Fill;
+                    m_Editor.Text = "";
                     (m_Editor as CheckEdit).Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Center;
                     (m_Editor as CheckEdit).Properties.NullStyle = DevExpress.XtraEditors.Controls.StyleIndeterminate.Unchecked;
                 }
                 else
                 {
                     m_Editor = new TextEdit();
-                    (m_Editor as TextEdit).Parent = this.panelControl_Editor;
+                    m_Editor.Parent = this.panelControl_Editor;
 
-                    (m_Editor as TextEdit).Properties.AutoHeight = false;
-                    (m_Editor as TextEdit).Dock = DockStyle.Fill;
+                    m_Editor.Properties.AutoHeight = false;
+                    m_Editor.Dock = DockStyle.Fill;
                 }
 
                 m_Editor.EnterMoveNextControl = true;
@@ -292,7 +292,7 @@ namespace ControlLib.Controls
             get
             {
                 if (m_Editor is TextEdit)
-                    return (m_Editor as TextEdit).Font;
+                    return m_Editor.Font;
                 return DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont; 
             }
             set
@@ -300,7 +300,7 @@ namespace ControlLib.Controls
                 if (m_Editor == null)
                     return;
                 if (m_Editor is TextEdit)
-                    (m_Editor as TextEdit).Font = value;
+                    m_Editor.Font = value;
             }
         }
 
@@ -424,7 +424,7 @@ namespace ControlLib.Controls
             get
             {
                 if (m_Editor is TextEdit)
-                    return (m_Editor as TextEdit).ForeColor;
+                    return m_Editor.ForeColor;
                 return Color.Empty;
             }
             set
@@ -433,7 +433,7 @@ namespace ControlLib.Controls
                     return;
 
                 if (m_Editor is TextEdit)
-                    (m_Editor as TextEdit).ForeColor = value;
+                    m_Editor.ForeColor = value;
             }
         }
 
@@ -446,7 +446,7 @@ namespace ControlLib.Controls
             get
             {
                     if (m_Editor is TextEdit)
-                    return (m_Editor as TextEdit).BackColor;
+                    return m_Editor.BackColor;
                 return Color.Empty; 
             }
             set
@@ -455,7 +455,7 @@ namespace ControlLib.Controls
                     return;
 
                     if (m_Editor is TextEdit)
-                    (m_Editor as TextEdit).BackColor = value;
+                    m_Editor.BackColor = value;
             }
         }
 
@@ -469,7 +469,7 @@ namespace ControlLib.Controls
             get
             {
                     if (m_Editor is TextEdit)
-                    return (m_Editor as TextEdit).Text.Trim();
+                    return m_Editor.Text.Trim();
 
                 return "";
             }
@@ -479,7 +479,7 @@ namespace ControlLib.Controls
                     return;
 
                     if (m_Editor is TextEdit)
-                    (m_Editor as TextEdit).Text = value;
+                    m_Editor.Text = value;
             }
         }
 
