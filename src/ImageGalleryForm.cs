@@ -63,9 +63,8 @@ namespace ControlLib
 			//검색
 			this.textEdit_Search.KeyPress += (sender, e) =>
 			{
-				// Enter (character 13) reruns the search, on top of the search that runs on every
-				// edit.
-				if (e.KeyChar == 13)
+				// Enter reruns the search, on top of the search that runs on every edit.
+				if (e.KeyChar == (char)Keys.Enter)
 				{
 					this.searchProc();
 				}
@@ -186,12 +185,12 @@ namespace ControlLib
 			{
 				// Both sides are upper-cased, so "save" matches "Save". Empty text shows every
 				// item, because IndexOf of an empty string returns 0.
-				string tbx = UtilClass.toStr(this.textEdit_Search.Text).ToUpper();
+				string searchText = UtilClass.toStr(this.textEdit_Search.Text).ToUpper();
 
 				this.galleryControl_Main.Gallery.BeginUpdate();
 				for (int i = 0; i < this.m_Group.Items.Count; i++)
 				{
-					this.m_Group.Items[i].Visible = (this.m_Group.Items[i].Description.ToUpper().IndexOf(tbx) >= 0);
+					this.m_Group.Items[i].Visible = (this.m_Group.Items[i].Description.ToUpper().IndexOf(searchText) >= 0);
 				}
 
 				this.galleryControl_Main.Gallery.EndUpdate();
