@@ -142,12 +142,12 @@ namespace ControlLib
         /// <param name="e">이벤트</param>
         private void buttonClick(object sender, EventArgs e)
         {
-            string s1 = (sender as SimpleButton).Name;
-            s1 = s1.Substring(s1.Length - 2, 2);
+            string buttonNo = (sender as SimpleButton).Name;
+            buttonNo = buttonNo.Substring(buttonNo.Length - 2, 2);
             DateTime sdate = DateTime.Now;
             DateTime fdate = DateTime.Now;
 
-            switch (UtilClass.toInt(s1, 0))
+            switch (UtilClass.toInt(buttonNo, 0))
             {
                 //오늘
                 case 1:
