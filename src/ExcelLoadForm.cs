@@ -70,7 +70,7 @@ namespace ControlLib
                     // 그리드 정보가 있다면
                     else
                     {
-                        // 필드명을 캡션으로 변경한다.
+                        // 캡션을 필드명으로 변경한다.
                         table = changeCaptionToField();
                     }
                     Type t = caller.GetType();
@@ -144,7 +144,7 @@ namespace ControlLib
             };
         }
         /// <summary>
-        /// 필드명을 캡션으로 변경.
+        /// 캡션을 필드명으로 변경.
         /// </summary>
         DataTable changeCaptionToField()
         {
@@ -208,7 +208,7 @@ namespace ControlLib
                                 m_CANCEL_YN = true;
                                 m_RUN_YN = false;
                                 conn.Close();
-                                hideCursor();
+                                restoreCursor();
                                 return;
                             }
                             sheetName = form.m_Sheet;
@@ -259,12 +259,12 @@ namespace ControlLib
                     setDataSource(table);
                 }
                 // 커서 복구
-                hideCursor();
+                restoreCursor();
             }
             catch (Exception err)
             {
                 // 커서 복구
-                hideCursor();
+                restoreCursor();
                 // 오류메세지 출력
                 showErrMessage(err.Message);
             }
@@ -275,15 +275,15 @@ namespace ControlLib
         /// <summary>
         /// 대리자 전처리
         /// </summary>
-        internal delegate void CursorHideDelegate();
+        internal delegate void CursorRestoreDelegate();
         /// <summary>
         /// 커서를 복구함.
         /// </summary>
-        void hideCursor()
+        void restoreCursor()
         {
             if (this.InvokeRequired)
             {
-                this.Invoke(new CursorHideDelegate(hideCursor));
+                this.Invoke(new CursorRestoreDelegate(restoreCursor));
                 return;
             }
             this.Cursor = Cursors.Arrow;
